@@ -23,15 +23,15 @@ namespace DynamicColumnGroupTest
                 // Nested group names must be unique across all ten owners; "test2" + i keeps each
                 // "Runs" group distinct from its siblings and from the "test" + i owner names, so
                 // columns land under the right owner.
-                var team12ColumnGroup = "test2" + i;
-                var team12 = new GridViewColumnGroup() { Header = "Runs", Name = team12ColumnGroup };   
-                ownerTeam.ChildGroups.Add(team12);
+                var runsGroupName = "test2" + i;
+                var runsGroup = new GridViewColumnGroup() { Header = "Runs", Name = runsGroupName };   
+                ownerTeam.ChildGroups.Add(runsGroup);
                 _radGridView.ColumnGroups.Add(ownerTeam);
 
                 // Columns reference groups only by name, so this name must match the nested group
                 // added above.
-                AddDynamicBindableColumn(team12ColumnGroup, "Orig");
-                AddDynamicBindableColumn(team12ColumnGroup, "Repeat");
+                AddDynamicBindableColumn(runsGroupName, "Orig");
+                AddDynamicBindableColumn(runsGroupName, "Repeat");
             }
         }
 
